@@ -5,6 +5,13 @@ using System.ComponentModel;
 namespace DordeFen
 {
 	/// <summary>
+	/// Represents the method that will handle the FieldAdded and FieldRemoved events of a <see cref="FormFieldCollection"/>.
+	/// </summary>
+	/// <param name="sender">The source of the event.</param>
+	/// <param name="e">A <see cref="FormFieldEventArgs"/> that contains the event data.</param>
+	public delegate void FormFieldEventHandler(object sender, FormFieldEventArgs e);
+
+	/// <summary>
 	/// Provides data for the FieldAdded and FieldRemoved events.
 	/// </summary>
 	public class FormFieldEventArgs : EventArgs

@@ -1118,6 +1118,13 @@ namespace DordeFen {
   }
 
   /// <summary>
+  /// Represents the method that will handle the ElementAdded and ElementRemoved events of an ElementCollection.
+  /// </summary>
+  /// <param name="sender">The source of the event.</param>
+  /// <param name="e">An ElementEventArgs that contains the event data.</param>
+  public delegate void ElementEventHandler(object sender, ElementEventArgs e);
+
+  /// <summary>
   /// Providing access to the pertinent properties and information for the Element Class and strongly typed ElementCollection objects.
   /// </summary>
   public class ElementEventArgs : EventArgs {
