@@ -62,7 +62,14 @@ namespace DordeFen
 		/// </summary>
 		public new void Clear()
 		{
+			FormField[] tmpFields = ToArray();
+
 			base.Clear();
+
+			foreach (FormField tmpItem in tmpFields)
+			{
+				OnFieldRemoved(new FormFieldEventArgs(tmpItem));
+			}
 		}
 
 		/// <summary>

@@ -33,6 +33,10 @@ namespace DordeFen.Tests
 
 			Assert.Throws<ArgumentNullException>(() => fields.Add(null));
 			Assert.Throws<ArgumentOutOfRangeException>(() => fields.RemoveAt(2));
+
+			fields.Clear();
+			Assert.Equal(new[] { b, c, a, d }, removed);
+			Assert.Empty(fields);
 		}
 
 		[Fact]
@@ -46,17 +50,23 @@ namespace DordeFen.Tests
 			List<Element> removed = new List<Element>();
 			elements.ElementAdded += (sender, e) => added.Add(e.Element);
 			elements.ElementRemoved += (sender, e) => removed.Add(e.Element);
-			Element a = new Element("a"), b = new Element("b"), c = new Element("c");
+			Element a = new Element("a"), b = new Element("b"), c = new Element("c"), d = new Element("d");
 
-			elements.Add(b);
+			elements.InsertRange(0, new[] { b });
 			elements.AddRange(new[] { c });
 			elements.Insert(0, a);
-			Assert.Equal(new[] { b, c, a }, added);
-			Assert.Throws<ArgumentOutOfRangeException>(() => elements.Insert(elements.Count, new Element("d")));
+			elements.Insert(elements.Count, d);
+			Assert.Equal(new[] { b, c, a, d }, added);
+			Assert.Equal(new[] { a, b, c, d }, elements);
+			Assert.Throws<ArgumentOutOfRangeException>(() => elements.Insert(elements.Count + 1, new Element("e")));
 
 			elements.RemoveRange(0, 2);
 			Assert.Equal(new[] { a, b }, removed);
-			Assert.Equal(new[] { c }, elements);
+			Assert.Equal(new[] { c, d }, elements);
+
+			elements.Clear();
+			Assert.Equal(new[] { a, b, c, d }, removed);
+			Assert.Empty(elements);
 		}
 	}
 }

@@ -1003,7 +1003,11 @@ namespace DordeFen {
 
     /// <summary>Removes all elements from the ElementCollection.</summary>
     public new void Clear() {
+      Element[] elements = this.ToArray();
       base.Clear();
+      foreach (Element e in elements) {
+        this.OnElementRemoved(new ElementEventArgs(e));
+      }
     }
 
     /// <summary>
@@ -1011,9 +1015,9 @@ namespace DordeFen {
     /// </summary>
     /// <param name="index">The zero-based index at which item should be inserted.</param>
     /// <param name="element">The object to be inserted into the ElementCollection. The value cannot be null.</param>
-    /// <exception cref="ArgumentOutOfRangeException">When the value supplied for - index - is greater than - count - 1.</exception> 
+    /// <exception cref="ArgumentOutOfRangeException">When the value supplied for - index - is greater than - count -.</exception> 
     public new void Insert(int index, Element element) {
-      if (index < 0 || index > this.Count - 1) {
+      if (index < 0 || index > this.Count) {
         throw new ArgumentOutOfRangeException("index");
 
       }
@@ -1032,7 +1036,7 @@ namespace DordeFen {
     /// <param name="elements">The collection whose elements should be inserted into the ElementCollection. Neither the collection 
     /// nor its elements can be null.</param>
     public new void InsertRange(int index, IEnumerable<Element> elements) {
-      if (index < 0 || index > this.Count - 1) {
+      if (index < 0 || index > this.Count) {
         throw new ArgumentOutOfRangeException("index");
 
       }
