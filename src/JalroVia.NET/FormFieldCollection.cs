@@ -111,11 +111,11 @@ namespace DordeFen
 				throw new System.ArgumentNullException("fields");
 			}
 
-			int tmpCount = index;
+			int tmpIndex = index;
 			foreach (FormField tmpItem in fields)
 			{
-				Insert(tmpCount, tmpItem);
-				tmpCount++;
+				Insert(tmpIndex, tmpItem);
+				tmpIndex++;
 			}
 		}
 
